@@ -76,15 +76,11 @@ namespace UnityEngine
         }
     }
 
-    public class Behaviour : Component
+    public class MonoBehaviour : Component
     {
     }
 
-    public class MonoBehaviour : Behaviour
-    {
-    }
-
-    public class Camera : Behaviour
+    public class Camera : Component
     {
     }
 
@@ -103,7 +99,7 @@ namespace UnityEngine
     /// <summary>
     /// Holds the clip it plays; there is no sound device behind it.
     /// </summary>
-    public class AudioSource : Behaviour
+    public class AudioSource : Component
     {
         public AudioClip clip { get; set; }
 
