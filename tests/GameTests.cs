@@ -13,20 +13,18 @@ public class GameTests
         Scene.Load();
     }
 
-    static string[] Options()
-    {
-        UIManager ui = UIManager.instance;
-        return new[] { ui.opt1.text, ui.opt2.text, ui.opt3.text, ui.opt4.text };
-    }
-
-    static string[] BankOptions(string[,] bank, int row)
-    {
-        return new[] { bank[row, 1], bank[row, 2], bank[row, 3], bank[row, 4] };
-    }
-
-    static void AssertLabelsUse(Font font)
+    /// <summary>
+    /// The screen shows the bank's row: its question, its four options in some order and its
+    /// explanation, on labels in the bank's font.
+    /// </summary>
+    static void AssertShowsRow(string[,] bank, int row, Font font)
     {
         QuestionAndAnswersManager manager = QuestionAndAnswersManager.instance;
+        UIManager ui = UIManager.instance;
+        Assert.Equal(bank[row, 0], ui.questionString.text);
+        Assert.Equal(new[] { bank[row, 1], bank[row, 2], bank[row, 3], bank[row, 4] }.OrderBy(o => o),
+            new[] { ui.opt1.text, ui.opt2.text, ui.opt3.text, ui.opt4.text }.OrderBy(o => o));
+        Assert.Equal(bank[row, 6], CheckForTrueOrFalse.instance.resultDescription);
         Assert.All(new[] { manager.queLbl, manager.optALbl, manager.optBLbl, manager.optCLbl, manager.optDLbl, manager.descLbl },
             label => Assert.Same(font, label.ambigiousFont));
     }
@@ -38,17 +36,13 @@ public class GameTests
         PlayerPrefs.SetInt("Quiz", 1);
         QuestionAndAnswersManager.instance.loadTheGun();
 
-        string[,] bank = QuestionAndAnswers.instance.questionArray;
         QuestionAndAnswersManager manager = QuestionAndAnswersManager.instance;
         UIManager ui = UIManager.instance;
-        Assert.Equal(bank[1, 0], ui.questionString.text);
-        Assert.Equal(BankOptions(bank, 1).OrderBy(o => o), Options().OrderBy(o => o));
+        AssertShowsRow(QuestionAndAnswers.instance.questionArray, 1, manager.agency);
         Assert.Equal("₹ 5000", manager.priceMoneyLabel.text);
         Assert.Equal("₹ 5000", ui.victoryPriceSprite.text);
         Assert.Equal(1f, ui.priceMoneyLabels[0].alpha);
         Assert.All(ui.priceMoneyLabels.Skip(1), label => Assert.True(label.alpha < 1f));
-        Assert.Equal(bank[1, 6], CheckForTrueOrFalse.instance.resultDescription);
-        AssertLabelsUse(manager.agency);
     }
 
     [Fact]
@@ -75,12 +69,7 @@ public class GameTests
         PlayerPrefs.SetInt("Quiz", 2);
         QuestionAndAnswersManager.instance.loadTheGun();
 
-        string[,] bank = QuestionAndAnswers1.instance.questionArray;
-        QuestionAndAnswersManager manager = QuestionAndAnswersManager.instance;
-        Assert.Equal(bank[1, 0], UIManager.instance.questionString.text);
-        Assert.Equal(BankOptions(bank, 1).OrderBy(o => o), Options().OrderBy(o => o));
-        Assert.Equal(bank[1, 6], CheckForTrueOrFalse.instance.resultDescription);
-        AssertLabelsUse(manager.chanakya);
+        AssertShowsRow(QuestionAndAnswers1.instance.questionArray, 1, QuestionAndAnswersManager.instance.chanakya);
     }
 
     [Fact]
