@@ -2985,7 +2985,7 @@ public class QuestionAndAnswers : MonoBehaviour {
         questionArray[1504, 0] = "Arrange these words in the correct order to form a slogan regarding safety A. Ghati B. Savdhani C. Hati D. Durghatna";
         questionArray[1504, 1] = "BCDA";
         questionArray[1504, 2] = "DABC";
-        questionArray[1504, 3] = "BCDA";
+        questionArray[1504, 3] = "BDCA";
         questionArray[1504, 4] = "ABCD";
         questionArray[1504, 5] = "BCDA";
         questionArray[1504, 6] = "Correct Answer.";

@@ -1,3 +1,4 @@
+using System.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -6,8 +7,12 @@ public class QuestionBankTests
     [Fact]
     public void EveryRowOfEachBlockHoldsSevenTextsAndItsAnswerIsOneOfItsOptions()
     {
-        Check(new GameObject("bank").AddComponent<QuestionAndAnswers>().questionArray);
+        string[,] english = new GameObject("bank").AddComponent<QuestionAndAnswers>().questionArray;
+        Check(english);
         Check(new GameObject("bank1").AddComponent<QuestionAndAnswers1>().questionArray);
+        // The English bank offers four different options in every row.
+        Assert.All(Enumerable.Range(1, 1524).Where(row => english[row, 0] != null),
+            row => Assert.Equal(4, Enumerable.Range(1, 4).Select(column => english[row, column]).Distinct().Count()));
     }
 
     static void Check(string[,] bank)
