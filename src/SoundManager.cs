@@ -83,20 +83,20 @@ public class SoundManager : MonoBehaviour
     /// </summary>
     public void OnStart() //Home Screen Music
     {
-        gameObject.GetComponent<AudioSource>().GetComponent<AudioSource>().clip = initialClip;
-        gameObject.GetComponent<AudioSource>().GetComponent<AudioSource>().Play();
+        gameObject.GetComponent<AudioSource>().clip = initialClip;
+        gameObject.GetComponent<AudioSource>().Play();
     }
 
     public void onStartGame()
     {
-        gameObject.GetComponent<AudioSource>().GetComponent<AudioSource>().clip = gamePlayClip;
-        gameObject.GetComponent<AudioSource>().GetComponent<AudioSource>().Play();
+        gameObject.GetComponent<AudioSource>().clip = gamePlayClip;
+        gameObject.GetComponent<AudioSource>().Play();
     }
 
     public void OnVictory()
     {
-        gameObject.GetComponent<AudioSource>().GetComponent<AudioSource>().clip = victoryClip;
-        gameObject.GetComponent<AudioSource>().GetComponent<AudioSource>().Play();
+        gameObject.GetComponent<AudioSource>().clip = victoryClip;
+        gameObject.GetComponent<AudioSource>().Play();
     }
 
     /// <summary>
@@ -105,26 +105,26 @@ public class SoundManager : MonoBehaviour
     /// </summary>
     public void OnClick()
     {
-        cam.GetComponent<AudioSource>().GetComponent<AudioSource>().clip = clickClip;
-        cam.GetComponent<AudioSource>().GetComponent<AudioSource>().Play();
+        cam.GetComponent<AudioSource>().clip = clickClip;
+        cam.GetComponent<AudioSource>().Play();
     }
 
     public void OnTrueAnswer()
     {
-        cam.GetComponent<AudioSource>().GetComponent<AudioSource>().clip = trueAnswerClip;
-        cam.GetComponent<AudioSource>().GetComponent<AudioSource>().Play();
+        cam.GetComponent<AudioSource>().clip = trueAnswerClip;
+        cam.GetComponent<AudioSource>().Play();
     }
 
     public void OnDialogueBox()
     {
-        cam.GetComponent<AudioSource>().GetComponent<AudioSource>().clip = dialogueBox;
-        cam.GetComponent<AudioSource>().GetComponent<AudioSource>().Play();
+        cam.GetComponent<AudioSource>().clip = dialogueBox;
+        cam.GetComponent<AudioSource>().Play();
     }
 
     public void OnLifeLine()
     {
-        cam.GetComponent<AudioSource>().GetComponent<AudioSource>().clip = lifeLineClip;
-        cam.GetComponent<AudioSource>().GetComponent<AudioSource>().Play();
+        cam.GetComponent<AudioSource>().clip = lifeLineClip;
+        cam.GetComponent<AudioSource>().Play();
     }
 
     /// <summary>
@@ -132,7 +132,7 @@ public class SoundManager : MonoBehaviour
     /// </summary>
     public void OnLose()
     {
-        gameObject.GetComponent<AudioSource>().GetComponent<AudioSource>().clip = loseClip;
-        gameObject.GetComponent<AudioSource>().GetComponent<AudioSource>().PlayOneShot(loseClip);
+        gameObject.GetComponent<AudioSource>().clip = loseClip;
+        gameObject.GetComponent<AudioSource>().PlayOneShot(loseClip);
     }
 }
