@@ -251,10 +251,7 @@ public class QuestionAndAnswersManager : MonoBehaviour
                 optBLbl.ambigiousFont = agency;
                 optCLbl.ambigiousFont = agency;
                 optDLbl.ambigiousFont = agency;
-
-                optCLbl.ambigiousFont = agency;
                 descLbl.ambigiousFont = agency;
-                optDLbl.ambigiousFont = agency;
             }
 
             // Column layout of a bank row: 0 question, 1-4 options A-D, 5 the correct answer, 6
@@ -282,7 +279,6 @@ public class QuestionAndAnswersManager : MonoBehaviour
             optCLbl.ambigiousFont = chanakya;
             optBLbl.ambigiousFont = chanakya;
             optALbl.ambigiousFont = chanakya;
-            optCLbl.ambigiousFont = chanakya;
             descLbl.ambigiousFont = chanakya;
             optDLbl.ambigiousFont = chanakya;
         }
